@@ -1,4 +1,5 @@
 using System;
+using Windows.UI.Popups;
 
 namespace RennoNix.Win8Extensions
 {
@@ -14,6 +15,7 @@ namespace RennoNix.Win8Extensions
     {
         public static void MessageBox(string title, string message)
         {
+            new MessageDialog(message, title).ShowAsync();
         }
     }
 
