@@ -1,5 +1,6 @@
 #:project ../src/STL-Lite/Source/RennoNix.Win8Extensions.csproj
 using RennoNix.Win8Extensions;
+using Windows.ApplicationModel.Store;
 
 var console = Console.Out;
 var printed = new StringWriter();
@@ -12,14 +13,18 @@ void Check(string job, bool ok)
     else { failed++; console.WriteLine("FAIL: " + job); }
 }
 
-string Printed(Action call)
-{
-    printed.GetStringBuilder().Clear();
-    call();
-    return printed.ToString();
-}
+Dialogs.MessageBox("Saved", "Your game is saved");
+Check("Dialogs.MessageBox", printed.ToString() == "Saved: Your game is saved\n");
 
-Check("Dialogs.MessageBox", Printed(() => Dialogs.MessageBox("Saved", "Your game is saved")) == "Saved: Your game is saved\n");
+string? bought = null;
+IAP.ProductPurchased += id => bought = id;
+var licences = CurrentApp.LicenseInformation.ProductLicenses;
+licences["levels"] = new ProductLicense();
+IAP.PurchaseProduct("levels");
+Check("IAP unpaid", bought == null && !IAP.IsPurchased("levels") && !IAP.IsPurchased("ghost"));
+licences["noads"] = new ProductLicense { IsActive = true };
+IAP.PurchaseProduct("noads");
+Check("IAP paid", bought == "noads" && IAP.IsPurchased("noads"));
 
 console.WriteLine($"{passed} passed, {failed} failed");
 return failed == 0 ? 0 : 1;

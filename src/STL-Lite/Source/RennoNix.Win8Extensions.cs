@@ -1,4 +1,5 @@
 using System;
+using Windows.ApplicationModel.Store;
 using Windows.UI.Popups;
 
 namespace RennoNix.Win8Extensions
@@ -23,14 +24,18 @@ namespace RennoNix.Win8Extensions
     {
         public static event Action<string> ProductPurchased;
 
-        public static void PurchaseProduct(string productId)
+        public static async void PurchaseProduct(string productId)
         {
-
+            await CurrentApp.RequestProductPurchaseAsync(productId, false);
+            if (IsPurchased(productId))
+            {
+                ProductPurchased?.Invoke(productId);
+            }
         }
 
         public static bool IsPurchased(string productId)
         {
-            return true;
+            return CurrentApp.LicenseInformation.ProductLicenses.TryGetValue(productId, out var license) && license.IsActive;
         }
     }
 
