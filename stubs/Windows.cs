@@ -1,4 +1,4 @@
-// Windows Runtime stand-in: prints what Windows 8 would show or open; its store sells nothing.
+// Stand-in for the Windows Runtime, which only Windows 8 has.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -14,10 +14,9 @@ namespace Windows.UI.Popups
             text = title + ": " + content;
         }
 
-        public Task ShowAsync()
+        public void ShowAsync()
         {
             Console.WriteLine(text);
-            return Task.CompletedTask;
         }
     }
 }
@@ -31,16 +30,41 @@ namespace Windows.ApplicationModel.Store
 
     public class LicenseInformation
     {
-        public Dictionary<string, ProductLicense> ProductLicenses { get; } = new Dictionary<string, ProductLicense>();
+        public Dictionary<string, ProductLicense> ProductLicenses = new Dictionary<string, ProductLicense>();
     }
 
     public static class CurrentApp
     {
-        public static LicenseInformation LicenseInformation { get; } = new LicenseInformation();
+        public static LicenseInformation LicenseInformation = new LicenseInformation();
 
         public static Task RequestProductPurchaseAsync(string productId, bool includeReceipt)
         {
             return Task.CompletedTask;
+        }
+    }
+}
+
+namespace Windows.ApplicationModel
+{
+    public class PackageId
+    {
+        public string FamilyName = "STL-Lite_test";
+    }
+
+    public class Package
+    {
+        public static Package Current = new Package();
+        public PackageId Id = new PackageId();
+    }
+}
+
+namespace Windows.System
+{
+    public static class Launcher
+    {
+        public static void LaunchUriAsync(Uri uri)
+        {
+            Console.WriteLine(uri.AbsoluteUri);
         }
     }
 }

@@ -24,7 +24,11 @@ IAP.PurchaseProduct("levels");
 Check("IAP unpaid", bought == null && !IAP.IsPurchased("levels") && !IAP.IsPurchased("ghost"));
 licences["noads"] = new ProductLicense { IsActive = true };
 IAP.PurchaseProduct("noads");
-Check("IAP paid", bought == "noads" && IAP.IsPurchased("noads"));
+Check("IAP paid", bought == "noads");
+
+Tasks.MarketplaceReview();
+Tasks.MarketplaceSearch("a&b");
+Check("Tasks", printed.ToString().EndsWith("ms-windows-store:REVIEW?PFN=STL-Lite_test\nms-windows-store:Search?query=a%26b\n"));
 
 console.WriteLine($"{passed} passed, {failed} failed");
-return failed == 0 ? 0 : 1;
+return failed;

@@ -1,5 +1,7 @@
 using System;
+using Windows.ApplicationModel;
 using Windows.ApplicationModel.Store;
+using Windows.System;
 using Windows.UI.Popups;
 
 namespace RennoNix.Win8Extensions
@@ -104,14 +106,17 @@ namespace RennoNix.Win8Extensions
     {
         public static void MarketplaceReview()
         {
+            Launcher.LaunchUriAsync(new Uri("ms-windows-store:REVIEW?PFN=" + Package.Current.Id.FamilyName));
         }
 
         public static void MarketplaceDetail()
         {
+            Launcher.LaunchUriAsync(new Uri("ms-windows-store:PDP?PFN=" + Package.Current.Id.FamilyName));
         }
 
         public static void MarketplaceSearch(string term)
         {
+            Launcher.LaunchUriAsync(new Uri("ms-windows-store:Search?query=" + Uri.EscapeDataString(term)));
         }
     }
 }
